@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class CameraControl : MonoBehaviour
 {
+	public float speed;
+	public float rot_speed;
 	public CameraControl()
 	{
 		speed = 0.5f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Control : MonoBehaviour
 {
+	public float speed;
+	private Rigidbody rb;
 	public Control()
 	{
 	}
