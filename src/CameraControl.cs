@@ -27,12 +27,12 @@ public partial class CameraControl : MonoBehaviour
 		var y = rot.y * (Mathf.PI / 180f);
 
 		// 真っ直ぐな向きベクトル
-		var v_x = new Vector3(Mathf.Sin(y), 0, Mathf.Cos(y)).normalized;
+		var forward = new Vector3(Mathf.Sin(y), 0, Mathf.Cos(y)).normalized;
 		// 横な向きベクトル
-		var v_y = new Vector3(Mathf.Cos(y), 0, -Mathf.Sin(y)).normalized;
+		var right = new Vector3(Mathf.Cos(y), 0, -Mathf.Sin(y)).normalized;
 
 		// キーボードからの指示に基づいて移動方向を決定
-		var v = v_x * move_y * speed + v_y * move_x * speed;
+		var v = forward * move_y * speed + right * move_x * speed;
 		// Movement uses only yaw, so looking up or down never lifts the camera off its plane.
 		this.transform.position += v;
 
